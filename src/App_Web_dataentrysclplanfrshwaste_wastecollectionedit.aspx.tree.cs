@@ -87,8 +87,8 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control237() {
             global::System.Web.UI.LiteralControl __ctrl;
-            __ctrl = new global::System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n<head>\r\n\t<title>Waste Collection</title>\r\n</head>\r\n<body>\r\n\t");
-            __PageInspector_SetTraceData(new object[] {__ctrl, null, 0, 124, true});
+            __ctrl = new global::System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n<head>\r\n\t<meta charset=\"utf-8\" />\r\n\t<title>Waste Collection</title>\r\n</head>\r\n<body>\r\n\t");
+            __PageInspector_SetTraceData(new object[] {__ctrl, null, 0, 151, true});
             return __ctrl;
         }
         
@@ -96,7 +96,7 @@ namespace ASP
         private global::System.Web.UI.LiteralControl __BuildControl__control238() {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t");
-            __PageInspector_SetTraceData(new object[] {__ctrl, null, 156, 4, true});
+            __PageInspector_SetTraceData(new object[] {__ctrl, null, 183, 4, true});
             return __ctrl;
         }
         
@@ -106,7 +106,7 @@ namespace ASP
             // UpdatePanel1 needs a ScriptManager ahead of it in the same form.
             __ctrl = new global::System.Web.UI.ScriptManager();
             __ctrl.ID = "ScriptManager1";
-            __PageInspector_SetTraceData(new object[] {__ctrl, null, 160, 74, false});
+            __PageInspector_SetTraceData(new object[] {__ctrl, null, 187, 74, false});
             return __ctrl;
         }
         
@@ -115,7 +115,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl __ctrl;
             // These open the two containers that control263 closes after the footer.
             __ctrl = new global::System.Web.UI.LiteralControl("\r\n\t<div>\r\n\t\t<div>\r\n\t\t\t");
-            __PageInspector_SetTraceData(new object[] {__ctrl, null, 234, 39343, true});
+            __PageInspector_SetTraceData(new object[] {__ctrl, null, 261, 39316, true});
             return __ctrl;
         }
         
@@ -156,7 +156,7 @@ namespace ASP
             @__ctrl7 = this.__BuildControl__control263();
             __parser.AddParsedSubObject(@__ctrl7);
 
-            __PageInspector_SetTraceData(new object[] {__ctrl, null, 124, 47227, false});
+            __PageInspector_SetTraceData(new object[] {__ctrl, null, 151, 47200, false});
             return __ctrl;
         }
         
