@@ -6,7 +6,7 @@ namespace ASP
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public dataentrysclplanfrshwaste_wastecollectionedit_aspx() {
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/dataentrysclplanfrshwaste_wastecollectionedit.aspx";
+            this.AppRelativeVirtualPath = "~/dataentrysclplanfrshwaste_wastecollectionedit.aspx";
         }
         
         // Stand-in for Visual Studio's Page Inspector, which is not on this host: it takes the trace data and does nothing else.

@@ -1,16 +1,17 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Mono.Data.Sqlite;
 
 namespace sbm
 {
-    public partial class dataentrysclplanfrshwaste_wastecollectionedit : System.Web.UI.Page
+    public partial class dataentrysclplanfrshwaste_wastecollectionedit : Page
     {
         protected HtmlGenericControl disclupfrwstData;
-        protected global::System.Web.UI.UpdatePanel UpdatePanel1;
+        protected UpdatePanel UpdatePanel1;
         protected TextBox txtTotHousehold;
         protected CompareValidator CompareValidator1;
         protected TextBox txtDtoDcollwsthcmnth;
